@@ -8,6 +8,27 @@ namespace TestApp
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button runButton;
 
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            Implementation.Methods.InitializeComponent(this);
+        }
+
+        private void runButton_Click(object sender, EventArgs e)
+        {
+            Implementation.Methods.runButton_Click(this, sender, e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Implementation.Methods.Dispose(this, disposing);
+            base.Dispose(disposing);
+        }
+
         internal static class Implementation
         {
             public static class Methods
@@ -35,7 +56,6 @@ namespace TestApp
                     {
                         @this.components.Dispose();
                     }
-                    ((System.Windows.Forms.Form)@this).Dispose(disposing);
                 }
 
                 /// <summary>

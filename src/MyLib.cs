@@ -2,6 +2,16 @@ namespace TestApp
 {
     public partial class MyLib
     {
+        public void Calculate()
+        {
+            Implementation.Methods.Calculate(this);
+        }
+
+        public void MoreOperations()
+        {
+            Implementation.Methods.MoreOperations(this);
+        }
+
         internal static class Implementation
         {
             public static class Methods
